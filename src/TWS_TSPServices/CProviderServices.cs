@@ -171,6 +171,7 @@ namespace TWS_TSPServices
                     {
                         
                         _devices.Add(myDevice, new DeviceMonitor(cc.Result));
+                        _devices[myDevice].OnDeviceEvent += (ob, gn) => SendEvent(gn);
                         CProviderServices.WriteLine("_usrWebSvc.TWS_GetMyToken - Found");
                         
                     }
