@@ -40,7 +40,6 @@ namespace TWS_TSPServices
         public static System.Net.Sockets.NetworkStream _tcpLocalStream = null;
         private System.Threading.Thread _thAccept = null;
         private byte[] emptyBuffer;
-        private byte[] localBuffer;
         private object m_pLock;
 
         Dictionary<string, DeviceMonitor> _devices = null; 
@@ -53,7 +52,6 @@ namespace TWS_TSPServices
             WriteLog("CProviderServices().CProviderServices()");
 
             emptyBuffer = new byte[CProviderServices.BufferSize];
-            localBuffer = new byte[CProviderServices.BufferSize];
 
             isInitiated = false;
             m_pLock = new object();
@@ -153,7 +151,7 @@ namespace TWS_TSPServices
                 CProviderServices.WriteLine("CProviderServices().Exception: {0}", ex.Message);
             }
         }
-        private bool OpenMonitor(String myDevice, string myHost, int nPort,String myUser,string myPwd)
+        private bool OpenMonitor(String myDevice, string myHost, int nPort,String myUser,string myPwd, NetworkStream myStream)
         {
             int portNumber = nPort;
             bool bRes = false;
@@ -171,7 +169,7 @@ namespace TWS_TSPServices
                     {
                         
                         _devices.Add(myDevice, new DeviceMonitor(cc.Result));
-                        _devices[myDevice].OnDeviceEvent += (ob, gn) => SendEvent(gn);
+                        _devices[myDevice].OnDeviceEvent += (ob, gn) => SendEvent(gn, ((DeviceMonitor)ob)._tspStream);
                         CProviderServices.WriteLine("_usrWebSvc.TWS_GetMyToken - Found");
                         
                     }
@@ -180,6 +178,7 @@ namespace TWS_TSPServices
                 
                 if (_devices.ContainsKey(myDevice))
                 {
+                    _devices[myDevice]._tspStream = myStream;
                     _devices[myDevice].isActive = true;
                     _devices[myDevice].Connect();
                     CProviderServices.WriteLine("CProviderServices().OpenMonitor: {0} - {1}", myDevice, _devices[myDevice]._token.Guid);
@@ -348,11 +347,11 @@ namespace TWS_TSPServices
             }
             CProviderServices.WriteLine("CProviderServices->AcceptClientThread()->End");
         }
-        public static void SendEvent(CGenericConnection gc)
+        public static void SendEvent(CGenericConnection gc, NetworkStream stream)
         {
             string json = JsonConvert.SerializeObject(gc);
             byte[] buffer = System.Text.Encoding.ASCII.GetBytes(json + "\r\n");
-            _tcpLocalStream.Write(buffer, 0, buffer.Count());
+            stream.Write(buffer, 0, buffer.Count());
         }
         public void SendToEndPoint(string message)
         {
@@ -383,20 +382,22 @@ namespace TWS_TSPServices
             
             myTcpClient tcpClient;
             tcpClient = _tcpClient as myTcpClient;
+            NetworkStream tcpStream = null;
             if (tcpClient != null)
-                _tcpLocalStream = tcpClient.GetStream();
+                _tcpLocalStream = tcpStream = tcpClient.GetStream();
            
             
             CProviderServices.WriteLine("CProviderServices()->ReceivePduFormEndPoint()->Started");
             int nbDataRecieved = 0;
             int nbTotalData = 0;
             int nbRead = 0;
+            byte[] localBuffer = new byte[CProviderServices.BufferSize];
             MemoryStream ms;
             int nPosSep = -1;
             string commandJSon;
             try
             {
-                while ((nbDataRecieved = _tcpLocalStream.Read(localBuffer, nbRead, CProviderServices.BufferSize - nbRead)) != 0)
+                while ((nbDataRecieved = tcpStream.Read(localBuffer, nbRead, CProviderServices.BufferSize - nbRead)) != 0)
                 {
                     nbRead += nbDataRecieved;
                     CProviderServices.WriteLine("CProviderServices().ReceivePduFormEndPoint->Read: {0}", nbDataRecieved);
@@ -421,11 +422,12 @@ namespace TWS_TSPServices
                                     string commandString = (string)jObjMessage["command"];
                                     if (commandString != null)
                                     {
+                                        lock (m_pLock)
                                         switch (commandString)
                                         {
                                             case "OpenMonitor":
                                                 {
-                                                    OpenMonitor((string)jObjMessage["device"], (string)jObjMessage["Host"], (int)jObjMessage["Port"], (string)jObjMessage["User"], (string)jObjMessage["Pwd"]);
+                                                    OpenMonitor((string)jObjMessage["device"], (string)jObjMessage["Host"], (int)jObjMessage["Port"], (string)jObjMessage["User"], (string)jObjMessage["Pwd"], tcpStream);
                                                     break;
                                                 }
                                             case "CloseMonitor":

@@ -19,6 +19,7 @@ namespace TWS_TSPServices
     {
         public CToken _token;
         public bool isActive;
+        public NetworkStream _tspStream;
         public event OnDeviceEventHandler OnDeviceEvent;
         private TcpClient _tcpClient = null;
 

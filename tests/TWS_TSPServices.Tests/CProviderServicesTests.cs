@@ -145,6 +145,31 @@ namespace TWS_TSPServices.Tests
         }
 
         [Fact]
+        public void TwoTspClients_EachGetsTheEventsOfItsOwnMonitors()
+        {
+            NetworkStream first = CProviderServices._tcpLocalStream;
+            try
+            {
+                using (TcpClient second = new TcpClient("127.0.0.1", 8999))
+                {
+                    SpinWait.SpinUntil(() => CProviderServices._tcpLocalStream != first, 10000);
+                    second.GetStream().ReadTimeout = 10000;
+                    byte[] buffer = Encoding.UTF8.GetBytes(OpenMonitor("351") + MakeCall("351", "350"));
+                    second.GetStream().Write(buffer, 0, buffer.Length);
+                    Write(OpenMonitor("352") + MakeCall("352", "350"));
+                    JObject secondEvent = JObject.Parse(new StreamReader(second.GetStream(), Encoding.ASCII).ReadLine());
+                    JObject firstEvent = JObject.Parse(f.Reader.ReadLine());
+                    AssertEvent(secondEvent, "351", (string)secondEvent["cstaCallId"], 3);
+                    AssertEvent(firstEvent, "352", (string)firstEvent["cstaCallId"], 3);
+                }
+            }
+            finally
+            {
+                CProviderServices._tcpLocalStream = first;
+            }
+        }
+
+        [Fact]
         public void SendToEndPoint_WritesCommandLine()
         {
             f.Provider.SendToEndPoint("message");
