@@ -78,7 +78,7 @@ namespace TWS_TSPServices
                     _fileName = (string)Microsoft.Win32.Registry.GetValue(keyPath, keyValue, @"c:\TWSProviderTraces.txt");
 
                     if (_fileName == null) _fileName = @"c:\TWSProviderTraces.txt";
-                    int idx = _fileName.IndexOf(".");
+                    int idx = _fileName.Length - Path.GetExtension(_fileName).Length;
                     _fileName = _fileName.Insert(idx, "_TWS");
                 }
                 StreamWriter w;
@@ -121,6 +121,11 @@ namespace TWS_TSPServices
             try
             {
                 _twsPort = nPort;
+                if (myHost != _twsServer)
+                {
+                    _tlkWebSvc = null;
+                    _usrWebSvc = null;
+                }
                 _twsServer = myHost;
                
                 CProviderServices.WriteLine("CProviderServices().Init: {0} - {1}", myHost, nPort);
@@ -321,6 +326,8 @@ namespace TWS_TSPServices
             }
             catch (Exception ex)
             {
+                CProviderServices.WriteLine("CProviderServices().WaitForConnection: {0}", ex.Message);
+                throw;
             }
         }
         public void AcceptClientThread()
@@ -350,7 +357,7 @@ namespace TWS_TSPServices
         public static void SendEvent(CGenericConnection gc, NetworkStream stream)
         {
             string json = JsonConvert.SerializeObject(gc);
-            byte[] buffer = System.Text.Encoding.ASCII.GetBytes(json + "\r\n");
+            byte[] buffer = System.Text.Encoding.UTF8.GetBytes(json + "\r\n");
             stream.Write(buffer, 0, buffer.Count());
         }
         public void SendToEndPoint(string message)
@@ -487,6 +494,8 @@ namespace TWS_TSPServices
             {
                 CProviderServices.WriteLine("CProviderServices().ReceiveFromEndPoint: {0}", ex.Message);
             }
+            if (tcpClient != null)
+                tcpClient.Close();
      
             
         }

@@ -57,7 +57,7 @@ namespace TWS_TSPServices
         {
             try
             {
-                StreamReader reader = new StreamReader(((TcpClient)tcpClient).GetStream(), Encoding.ASCII);
+                StreamReader reader = new StreamReader(((TcpClient)tcpClient).GetStream(), Encoding.UTF8);
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {

@@ -185,7 +185,7 @@ namespace TelephonyServer
                 gc.callingDevice = call.callingDevice;
                 gc.calledDevice = call.calledDevice;
                 gc.state = call.state;
-                byte[] buffer = Encoding.ASCII.GetBytes(JsonConvert.SerializeObject(gc) + "\r\n");
+                byte[] buffer = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(gc) + "\r\n");
                 try
                 {
                     stream.Write(buffer, 0, buffer.Length);
