@@ -136,7 +136,7 @@ namespace TWS_TSPServices
                 {
                     b = new BasicHttpBinding(BasicHttpSecurityMode.None);
                     b.MaxBufferSize = System.Int32.MaxValue;
-                    b.MaxReceivedMessageSize = 2147483647;
+                    b.MaxReceivedMessageSize = System.Int32.MaxValue;
                     CProviderServices.WriteLine("CProviderServices().Init: {0} - {1} - After binding", myHost, nPort);
                 }
                 
