@@ -158,7 +158,6 @@ namespace TWS_TSPServices
         }
         private bool OpenMonitor(String myDevice, string myHost, int nPort,String myUser,string myPwd, NetworkStream myStream)
         {
-            int portNumber = nPort;
             bool bRes = false;
 
             CProviderServices.WriteLine("CProviderServices().OpenMonitor: {0} - {1} - {2}", myDevice,myUser,myHost);
@@ -396,10 +395,8 @@ namespace TWS_TSPServices
             
             CProviderServices.WriteLine("CProviderServices()->ReceivePduFormEndPoint()->Started");
             int nbDataRecieved = 0;
-            int nbTotalData = 0;
             int nbRead = 0;
             byte[] localBuffer = new byte[CProviderServices.BufferSize];
-            MemoryStream ms;
             int nPosSep = -1;
             string commandJSon;
             try
@@ -418,7 +415,6 @@ namespace TWS_TSPServices
                         {
                             commandJSon = enc.GetString(localBuffer, 0, nPosSep - 1);
                             CProviderServices.WriteLine("CProviderServices().ReceivePduFormEndPoint: {0}", Regex.Replace(commandJSon, "\"Pwd\"\\s*:\\s*\"[^\"]*\"", "\"Pwd\":\"***\""));
-                            ms = new MemoryStream(enc.GetBytes(commandJSon));
                             try
                             {
                                 //----------
